@@ -2,7 +2,7 @@ namespace Avatar
 {
     public static class Setting
     {
-        // Capture area in screen pixels.
+        // Capture area in screen pixels, scaled by DPI.
         public static int sourceX;
         public static int sourceY;
         public static int CaptureWidth;
