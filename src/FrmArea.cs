@@ -16,8 +16,9 @@ namespace Avatar
 
         private void FrmArea_Load(object sender, EventArgs e)
         {
-            // Matching back color and transparency key make the whole client area see-through.
-            TransparencyKey = Color.Red;
+            // A half-opaque window shows the screen under the area and, unlike pixels matching a
+            // transparency key, still takes the double-click that closes it.
+            Opacity = 0.5;
             BackColor = Color.Red;
             // The area is computed before the first move, so settings match the starting position.
             CalcArea();

@@ -15,6 +15,8 @@ public class AreaTests
         main.Show();
         main.Controls.OfType<Button>().Single().PerformClick();
         FrmArea area = Application.OpenForms.OfType<FrmArea>().Single();
+        // Pixels of the transparency key would pass the closing double-click to the windows below.
+        Assert.NotEqual(area.TransparencyKey, area.BackColor);
         Setting.DPI = 150;
 
         area.Left = 100;
