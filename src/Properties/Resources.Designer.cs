@@ -45,8 +45,8 @@ namespace Avatar.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("ico128", resourceCulture);
-                return (global::System.Drawing.Icon)obj2;
+                object obj = ResourceManager.GetObject("ico128", resourceCulture);
+                return (global::System.Drawing.Icon)obj;
             }
         }
 
@@ -54,8 +54,8 @@ namespace Avatar.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("ico64", resourceCulture);
-                return (global::System.Drawing.Icon)obj2;
+                object obj = ResourceManager.GetObject("ico64", resourceCulture);
+                return (global::System.Drawing.Icon)obj;
             }
         }
 
@@ -63,8 +63,8 @@ namespace Avatar.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("qq", resourceCulture);
-                return (global::System.Drawing.Bitmap)obj2;
+                object obj = ResourceManager.GetObject("qq", resourceCulture);
+                return (global::System.Drawing.Bitmap)obj;
             }
         }
 
@@ -72,8 +72,8 @@ namespace Avatar.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("sharebank", resourceCulture);
-                return (global::System.Drawing.Bitmap)obj2;
+                object obj = ResourceManager.GetObject("sharebank", resourceCulture);
+                return (global::System.Drawing.Bitmap)obj;
             }
         }
 
@@ -81,8 +81,8 @@ namespace Avatar.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("taobao", resourceCulture);
-                return (global::System.Drawing.Bitmap)obj2;
+                object obj = ResourceManager.GetObject("taobao", resourceCulture);
+                return (global::System.Drawing.Bitmap)obj;
             }
         }
 
@@ -90,8 +90,8 @@ namespace Avatar.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("taobao32", resourceCulture);
-                return (global::System.Drawing.Bitmap)obj2;
+                object obj = ResourceManager.GetObject("taobao32", resourceCulture);
+                return (global::System.Drawing.Bitmap)obj;
             }
         }
 
@@ -99,8 +99,8 @@ namespace Avatar.Properties
         {
             get
             {
-                object obj2 = ResourceManager.GetObject("wangwang", resourceCulture);
-                return (global::System.Drawing.Bitmap)obj2;
+                object obj = ResourceManager.GetObject("wangwang", resourceCulture);
+                return (global::System.Drawing.Bitmap)obj;
             }
         }
     }
